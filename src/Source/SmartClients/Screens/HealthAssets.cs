@@ -129,7 +129,7 @@ m_Label10 = (Graphics.Objects.ScriptObjects.ILabel)value.getScriptGraphicObjectB
                 if (screenTagExpr.Contains('.'))
                     compoundTagsNames = screenTagExpr.Split('.');
 
-                var screenTagWrapper = getScreenTag(compoundTagsNames[0].Replace('#'.ToString(), ""));
+                var screenTagWrapper = getScreenTag(compoundTagsNames[0].Replace("#", ""));
                 string relativeTag = screenTagWrapper._Name.Split('/').Last();
                 
                 if(compoundTagsNames.Length > 1)
@@ -1587,7 +1587,7 @@ m_Label10 = (Graphics.Objects.ScriptObjects.ILabel)value.getScriptGraphicObjectB
 
     }
     /// <summary>
-    /// This event is raised when the Selected Index of ComboxBox ComboBox1 is changed 
+    /// This event is raised when the Selected Index of ComboBox ComboBox1 is changed 
     /// ID:25a64ea4-fa1c-4a20-9764-ecccaf27d130
     /// </summary>
 
