@@ -32,7 +32,7 @@ namespace Graphics.Objects.ScriptObjects
     }
 
     /// <summary>
-    /// Stand-in window: plain properties; the methods keep only what they were asked
+    /// Stand-in window: plain properties; the viewer draws no window here, so the methods do nothing
     /// </summary>
     public class GWindow : IGWindow
     {
@@ -42,21 +42,11 @@ namespace Graphics.Objects.ScriptObjects
         public double Top { get; set; }
         public string Title { get; set; }
 
-        /// <summary>
-        /// The last state asked for: Maximized, Minimized, Restored or Closed
-        /// </summary>
-        public string State { get; private set; }
-
-        /// <summary>
-        /// The title of the last print
-        /// </summary>
-        public string PrintedTitle { get; private set; }
-
-        public void Maximize() { State = "Maximized"; }
-        public void Minimize() { State = "Minimized"; }
-        public void Restore() { State = "Restored"; }
-        public void Close() { State = "Closed"; }
-        public void Print(string title) { PrintedTitle = title; }
+        public void Maximize() { }
+        public void Minimize() { }
+        public void Restore() { }
+        public void Close() { }
+        public void Print(string title) { }
     }
 
     /// <summary>
